@@ -1,0 +1,9 @@
+/// <summary>
+/// Has no members beyond its empty default constructor.
+/// </summary>
+internal sealed class EmptyHolder
+{
+    public EmptyHolder()
+    {
+    }
+}
