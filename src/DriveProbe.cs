@@ -604,6 +604,19 @@ internal sealed partial class DriveProbe
 	}
 
 	/// <summary>
+	/// Adds one row per 16 bytes of the buffer: the offset in hex, then those bytes in hex.
+	/// </summary>
+	public static void ebs(byte[] buffer, DataGridView grid)
+	{
+		for (int offset = 0; offset < buffer.Length; offset += 16)
+		{
+			byte[] line = new byte[Math.Min(16, buffer.Length - offset)];
+			Array.Copy(buffer, offset, line, 0, line.Length);
+			grid.Rows.Add(String.Format("0x{0:X4}", offset), IoHelpers.ByteArrayToString(line));
+		}
+	}
+
+	/// <summary>
 	/// Returns true without touching register 0x48 when the model string contains either marker.
 	/// Otherwise it runs a write, check, set, re-check sequence and returns false at the first
 	/// failing step, logging which step failed.
