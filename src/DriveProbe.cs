@@ -873,6 +873,7 @@ internal sealed partial class DriveProbe
 		// fileName is empty.
 		if (remoteName.Length == 0)
 		{
+			response.Close();
 			return false;
 		}
 
@@ -884,16 +885,21 @@ internal sealed partial class DriveProbe
 
 		// Reads 1 KB at a time until Read returns 0. The whole file is held in memory before being
 		// copied into data.
-		while ((bytesRead = stream.Read(chunk, 0, 1024)) > 0)
+		try
 		{
-			memory.Write(chunk, 0, bytesRead);
+			while ((bytesRead = stream.Read(chunk, 0, 1024)) > 0)
+			{
+				memory.Write(chunk, 0, bytesRead);
+			}
+		}
+		finally
+		{
+			response.Close();
+			stream.Close();
 		}
 		memory.Flush();
 		data = memory.ToArray();
 		memory.Close();
-
-		response.Close();
-		stream.Close();
 		return true;
 	}
 }

@@ -44,41 +44,41 @@ internal sealed class IoHelpers
                 int j;
                 DataGridViewRow dr = new DataGridViewRow();
 
-                sw = new StreamWriter(FileName);
-
-                // First we will write the headers.
-                for (i = 0; i <= dgv1.Columns.Count - 1; i++)
+                using (sw = new StreamWriter(FileName))
                 {
-                    if (i > 0) { 
-                        sw.Write(",");
-                    }
-                    sw.Write(dgv1.Columns[i].HeaderText);
-                }
-                sw.WriteLine();
-
-                // Now write all the rows.
-                for (i = 0; i <= dgv1.Rows.Count - 2; i++)
-                {
-                    // A line break goes before every row but the first, so the file ends without a
-                    // trailing newline.
-                    if (i > 0) { 
-                        sw.WriteLine();
-                     }
-                    dr = dgv1.Rows[i];
-                    for (j = 0; j <= dgv1.Columns.Count - 1; j++)
+                    // First we will write the headers.
+                    for (i = 0; i <= dgv1.Columns.Count - 1; i++)
                     {
-                        if (j > 0) { 
+                        if (i > 0) { 
                             sw.Write(",");
+                        }
+                        sw.Write(dgv1.Columns[i].HeaderText);
+                    }
+                    sw.WriteLine();
+
+                    // Now write all the rows.
+                    for (i = 0; i <= dgv1.Rows.Count - 2; i++)
+                    {
+                        // A line break goes before every row but the first, so the file ends without a
+                        // trailing newline.
+                        if (i > 0) { 
+                            sw.WriteLine();
                          }
-                        // A null cell value becomes an empty field. Commas and line breaks are
-                        // replaced so each cell stays one field on one line.
-                        line = Convert.ToString(dr.Cells[j].Value);
-                        line = line.Replace(",", " ");
-                        line = line.Replace(Environment.NewLine, "  ");
-                        sw.Write(line);
+                        dr = dgv1.Rows[i];
+                        for (j = 0; j <= dgv1.Columns.Count - 1; j++)
+                        {
+                            if (j > 0) { 
+                                sw.Write(",");
+                             }
+                            // A null cell value becomes an empty field. Commas and line breaks are
+                            // replaced so each cell stays one field on one line.
+                            line = Convert.ToString(dr.Cells[j].Value);
+                            line = line.Replace(",", " ");
+                            line = line.Replace(Environment.NewLine, "  ");
+                            sw.Write(line);
+                        }
                     }
                 }
-                sw.Close();
             }
         }
         catch (Exception ex)
@@ -215,9 +215,14 @@ internal sealed class IoHelpers
         // Pinning keeps the address fixed during the copy. bytes must hold at least
         // Marshal.SizeOf(T) bytes.
         GCHandle handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
-        T stuff = (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
-        handle.Free();
-        return stuff;
+        try
+        {
+            return (T)Marshal.PtrToStructure(handle.AddrOfPinnedObject(), typeof(T));
+        }
+        finally
+        {
+            handle.Free();
+        }
     }
 
 
