@@ -357,12 +357,12 @@ internal sealed partial class DriveProbe
 	/// </summary>
 	public static void LogWriteProtectState(byte drive, ProgressLog log)
 	{
-		log.cfq(StringResolver.dak(1905299910));
+		log.AppendLine(StringResolver.dak(1905299910));
 		if (DiskCommands.fct(drive, 0, 1, 1, 0) != 0) {
-			log.cfq(StringResolver.dak(1905299957));
+			log.AppendLine(StringResolver.dak(1905299957));
 			return;
 		}
-		log.cfq(StringResolver.dak(1905299949));
+		log.AppendLine(StringResolver.dak(1905299949));
 	}
 
 	/// <summary>
@@ -370,12 +370,12 @@ internal sealed partial class DriveProbe
 	/// </summary>
 	public static void LogSecurityState(byte drive, ProgressLog log)
 	{
-		log.cfq(StringResolver.dak(1905299910));
+		log.AppendLine(StringResolver.dak(1905299910));
 		if ( DiskCommands.fcu(drive) !=0 ) {
-			log.cfq(StringResolver.dak(1905302603));
+			log.AppendLine(StringResolver.dak(1905302603));
 			return;
 		}
-		log.cfq(StringResolver.dak(1905299949));
+		log.AppendLine(StringResolver.dak(1905299949));
 	}
 	/// <summary>
 	/// Appends rows in a fixed order without clearing, so a second call duplicates them. The grid's
@@ -529,17 +529,17 @@ internal sealed partial class DriveProbe
 	public static void VerifyBootSector(byte drive, ProgressLog log)
 	{
 		byte[] buffer = new byte[512];
-		log.cfq(StringResolver.dak(1905302101));
+		log.AppendLine(StringResolver.dak(1905302101));
 		if (DiskCommands.fdo(drive, 3, buffer) != 0)
 		{
-			log.cfq(StringResolver.dak(1905302082));
+			log.AppendLine(StringResolver.dak(1905302082));
 		}
 		else
 		{
-			log.cfq(StringResolver.dak(1905302114));
+			log.AppendLine(StringResolver.dak(1905302114));
 			if (!IoHelpers.SaveBytes(StringResolver.dak(1905296819), buffer))
 			{
-				log.cfq(StringResolver.dak(1905296804));
+				log.AppendLine(StringResolver.dak(1905296804));
 			}
 		}
 	}
@@ -592,21 +592,21 @@ internal sealed partial class DriveProbe
 				return;
 		}
 
-		DataGridView grid = log.fto();
-		// Columns are added before ebs fills rows, and widths are set only after the rows exist.
+		DataGridView grid = log.GetGrid();
+		// Columns are added before AddHexRows fills rows, and widths are set only after the rows exist.
 		grid.Columns.Add(StringResolver.dak(1905296740), StringResolver.dak(1905296740));
 		grid.Columns.Add(StringResolver.dak(1905302721), StringResolver.dak(1905302721));
-		ebs(buffer, grid);
+		AddHexRows(buffer, grid);
 
 		grid.Columns[0].Width = 150;
 		grid.Columns[1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-		log.cgd();
+		log.ShowWindow();
 	}
 
 	/// <summary>
 	/// Adds one row per 16 bytes of the buffer: the offset in hex, then those bytes in hex.
 	/// </summary>
-	public static void ebs(byte[] buffer, DataGridView grid)
+	public static void AddHexRows(byte[] buffer, DataGridView grid)
 	{
 		for (int offset = 0; offset < buffer.Length; offset += 16)
 		{
@@ -627,10 +627,10 @@ internal sealed partial class DriveProbe
 		byte[] identify = new byte[4096];
 		byte[] register = new byte[512];
 
-		log.cfq(StringResolver.dak(1905296102));
+		log.AppendLine(StringResolver.dak(1905296102));
 		if (DiskCommands.fcw(drive, identify) != 0)
 		{
-			log.cfq(StringResolver.dak(1905296104));
+			log.AppendLine(StringResolver.dak(1905296104));
 			return false;
 		}
 		// The model is the 16 ASCII bytes at offsets 0x08 to 0x17 of the identify data.
@@ -639,53 +639,53 @@ internal sealed partial class DriveProbe
 		if (!model.Contains(StringResolver.dak(1905295879)) && !model.Contains(StringResolver.dak(1905295884)))
 		{
 			register[0] = 0x00;
-			log.cfq(StringResolver.dak(1905295923));
+			log.AppendLine(StringResolver.dak(1905295923));
 			if (DiskCommands.fcu(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 
 			register[0] = 0x18;
-			log.cfq(StringResolver.dak(1905295950));
+			log.AppendLine(StringResolver.dak(1905295950));
 			if (DiskCommands.fcu(drive, 0x48, 3, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 
-			log.cfq(StringResolver.dak(1905295969));
+			log.AppendLine(StringResolver.dak(1905295969));
 			if (DiskCommands.fct(drive, 0x48, 0, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905298843));
+				log.AppendLine(StringResolver.dak(1905298843));
 				return false;
 			}
 			// Bit 0x08 must already be set before 0x04 is added. Without it the sequence stops
 			// after the two earlier writes.
 			if ((register[0] & 0x08) == 0)
 			{
-				log.cfq(StringResolver.dak(1905298878));
+				log.AppendLine(StringResolver.dak(1905298878));
 				return false;
 			}
 
 			// Only bit 0x04 is added to the value just read from offset 0, and the result is
 			// written to offset 1.
 			register[0] |= 0x04;
-			log.cfq(StringResolver.dak(1905295923));
+			log.AppendLine(StringResolver.dak(1905295923));
 			if (DiskCommands.fcu(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 			// The re-read is taken 200 ms after the write, so the check sees the state that
 			// follows it.
 			Thread.Sleep(200);
 
-			log.cfq(StringResolver.dak(1905295969));
+			log.AppendLine(StringResolver.dak(1905295969));
 
 			if (DiskCommands.fct(drive, 0x48, 0, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905298843));
+				log.AppendLine(StringResolver.dak(1905298843));
 				// Masking with 0x18 keeps only bits 0x08 and 0x10 and so drops the 0x04 set above;
 				// for example, 0x0C becomes 0x08. The result of this write-back is ignored because
 				// the method is already returning false.
@@ -695,7 +695,7 @@ internal sealed partial class DriveProbe
 			}
 			if ((register[0] & 0x08) == 0)
 			{
-				log.cfq(StringResolver.dak(1905298934));
+				log.AppendLine(StringResolver.dak(1905298934));
 				register[0] &= 0x18;
 				DiskCommands.fcu(drive, 0x48, 1, register, 1);
 				return false;
@@ -704,10 +704,10 @@ internal sealed partial class DriveProbe
 			// Same mask on the success path, so bit 0x04 is cleared again before the method
 			// reports success.
 			register[0] &= 0x18;
-			log.cfq(StringResolver.dak(1905295923));
+			log.AppendLine(StringResolver.dak(1905295923));
 			if (DiskCommands.fcu(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 		}
@@ -722,10 +722,10 @@ internal sealed partial class DriveProbe
 		bool supportsStatus = false;
 		int retries = 60;
 
-		log.cfq(StringResolver.dak(1905296102));
+		log.AppendLine(StringResolver.dak(1905296102));
 		if (DiskCommands.fcw(drive, identify) != 0)
 		{
-			log.cfq(StringResolver.dak(1905296104));
+			log.AppendLine(StringResolver.dak(1905296104));
 			return false;
 		}
 		model = System.Text.Encoding.ASCII.GetString(identify, 0x08, 0x10);
@@ -736,34 +736,34 @@ internal sealed partial class DriveProbe
 
 		if (!model.Contains(StringResolver.dak(1905295879)) && !model.Contains(StringResolver.dak(1905295884)))
 		{
-			log.cfq(StringResolver.dak(1905295969));
+			log.AppendLine(StringResolver.dak(1905295969));
 			if (DiskCommands.fct(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905298843));
+				log.AppendLine(StringResolver.dak(1905298843));
 				return false;
 			}
 			// Clears every bit outside 0x18 before 0x23 is set, so other bits from the read do not
 			// carry into the next write.
 			register[0] &= 0x18;
-			log.cfq(StringResolver.dak(1905295923));
+			log.AppendLine(StringResolver.dak(1905295923));
 			if (DiskCommands.fcu(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 
 			register[0] |= 0x23;
-			log.cfq(StringResolver.dak(1905295923));
+			log.AppendLine(StringResolver.dak(1905295923));
 			if (DiskCommands.fcu(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905295914));
+				log.AppendLine(StringResolver.dak(1905295914));
 				return false;
 			}
 
-			log.cfq(StringResolver.dak(1905295969));
+			log.AppendLine(StringResolver.dak(1905295969));
 			if (DiskCommands.fct(drive, 0x48, 1, register, 1) != 0)
 			{
-				log.cfq(StringResolver.dak(1905298843));
+				log.AppendLine(StringResolver.dak(1905298843));
 				return false;
 			}
 
@@ -771,23 +771,23 @@ internal sealed partial class DriveProbe
 			// 0x03 passes.
 			if ((register[0] & 0x03) != 0x03)
 			{
-				log.cfq(StringResolver.dak(1905298716));
+				log.AppendLine(StringResolver.dak(1905298716));
 				return false;
 			}
 		}
-		log.cfq(StringResolver.dak(1905298746));
+		log.AppendLine(StringResolver.dak(1905298746));
 		// Sent for every model, including those that skip the register sequence. null means no
 		// data buffer is passed.
 		if (DiskCommands.fct(drive, 4, null) != 0)
 		{
-			log.cfq(StringResolver.dak(1905298728));
+			log.AppendLine(StringResolver.dak(1905298728));
 			return false;
 		}
 
 		if (supportsStatus)
 		{
 			Thread.Sleep(500);
-			log.cfq(StringResolver.dak(1905298755));
+			log.AppendLine(StringResolver.dak(1905298755));
 			// Polls every 500 ms after an initial 500 ms wait. retries starts at 60 and the
 			// post-decrement test lets the body run 62 times, about 31.5 s in all before giving
 			// up. Ready means the four fixed bytes at offsets 0–3 match and bit 0 of byte 4 is
@@ -803,7 +803,7 @@ internal sealed partial class DriveProbe
 				}
 			} while (retries-- >= 0);
 
-			log.cfq(StringResolver.dak(1905298809));
+			log.AppendLine(StringResolver.dak(1905298809));
 			return false;
 		}
 		else
@@ -819,10 +819,10 @@ internal sealed partial class DriveProbe
 	{
 		byte[] data = new byte[512];
 
-		log.cfq(StringResolver.dak(1905298567));
+		log.AppendLine(StringResolver.dak(1905298567));
 		if (DiskCommands.fcy(drive, data) != 0)
 		{
-			log.cfq(StringResolver.dak(1905298611));
+			log.AppendLine(StringResolver.dak(1905298611));
 			return false;
 		}
 		// Supported means byte 12 is 0xC3, byte 13 is 0x01 and byte 14 is at least 1. A failed

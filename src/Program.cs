@@ -19,7 +19,7 @@ internal static class Program
 		}
 		catch (Exception ex)
 		{
-			log.cfq(ex.Message);
+			log.AppendLine(ex.Message);
 		}
 		Application.Run(log);
 	}
@@ -27,13 +27,13 @@ internal static class Program
 	private static void Run(string[] args, ProgressLog log)
 	{
 		Func<int, uint> number = i => IoHelpers.ParseUnsigned(args[i]);
-		DataGridView grid = log.fto();
+		DataGridView grid = log.GetGrid();
 		switch (args.Length > 0 ? args[0] : string.Empty)
 		{
 			case "classify":
 				int group, code;
 				DriveProbe.ClassifyIdentifier(args[1], out group, out code, args[2]);
-				log.cfq("group " + group + ", code " + code);
+				log.AppendLine("group " + group + ", code " + code);
 				break;
 			case "writeprotect":
 				DriveProbe.LogWriteProtectState((byte)number(1), log);
@@ -50,7 +50,7 @@ internal static class Program
 				Export(args, 2, grid);
 				break;
 			case "variant":
-				log.cfq(DriveProbe.GetDeviceVariant(args.Skip(1).Select(a => (byte)IoHelpers.ParseUnsigned(a)).ToArray()).ToString());
+				log.AppendLine(DriveProbe.GetDeviceVariant(args.Skip(1).Select(a => (byte)IoHelpers.ParseUnsigned(a)).ToArray()).ToString());
 				break;
 			case "bootsector":
 				DriveProbe.VerifyBootSector((byte)number(1), log);
@@ -60,13 +60,13 @@ internal static class Program
 				Export(args, 4, grid);
 				break;
 			case "unlock":
-				log.cfq(DriveProbe.EnsureUnlocked((byte)number(1), log).ToString());
+				log.AppendLine(DriveProbe.EnsureUnlocked((byte)number(1), log).ToString());
 				break;
 			case "ready":
-				log.cfq(DriveProbe.WaitForDeviceReady((byte)number(1), log).ToString());
+				log.AppendLine(DriveProbe.WaitForDeviceReady((byte)number(1), log).ToString());
 				break;
 			case "supported":
-				log.cfq(DriveProbe.IsSupportedDevice((byte)number(1), log).ToString());
+				log.AppendLine(DriveProbe.IsSupportedDevice((byte)number(1), log).ToString());
 				break;
 			case "ftp":
 				byte[] data = null;
@@ -76,16 +76,16 @@ internal static class Program
 				}
 				else
 				{
-					log.cfq("download failed: " + args[1] + args[2]);
+					log.AppendLine("download failed: " + args[1] + args[2]);
 				}
 				break;
 			case "status":
 				StatusTable table = new StatusTable();
-				log.cfq(table.LookupLabel(args[1]));
-				log.cfq(table.GetStatusColor(args[1]).Name);
+				log.AppendLine(table.LookupLabel(args[1]));
+				log.AppendLine(table.GetStatusColor(args[1]).Name);
 				break;
 			default:
-				log.cfq("usage: fae_tool COMMAND ARGS... where COMMAND is classify, writeprotect, security, health, variant, bootsector, details, unlock, ready, supported, ftp or status");
+				log.AppendLine("usage: fae_tool COMMAND ARGS... where COMMAND is classify, writeprotect, security, health, variant, bootsector, details, unlock, ready, supported, ftp or status");
 				break;
 		}
 	}

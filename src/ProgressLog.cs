@@ -25,17 +25,17 @@ internal sealed class ProgressLog : Form
 	}
 
 	// Appends the text as one line.
-	public void cfq(string line)
+	public void AppendLine(string line)
 	{
 		text.AppendText(line + Environment.NewLine);
 	}
 
-	public DataGridView fto()
+	public DataGridView GetGrid()
 	{
 		return grid;
 	}
 
-	public void cgd()
+	public void ShowWindow()
 	{
 		Show();
 	}

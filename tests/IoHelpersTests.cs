@@ -9,7 +9,7 @@ public class IoHelpersTests : DriveFolder
 	[Fact]
 	public void ExportGridToCsvWritesHeadersAndRowsAsSingleFields()
 	{
-		DataGridView grid = log.fto();
+		DataGridView grid = log.GetGrid();
 		grid.Columns.Add("a", "A");
 		grid.Columns.Add("b", "B");
 		grid.Rows.Add("1,2", "x" + Environment.NewLine + "y");
