@@ -8,41 +8,41 @@ using System.Runtime.InteropServices;
 [StructLayout(LayoutKind.Sequential, Pack = 1)]
 internal struct DeviceInfo
 {
-	public byte dbc;    // critical warning
-	public ushort dbd;  // composite temperature
-	public byte dbe;    // available spare
-	public byte dbf;    // available spare threshold
-	public byte dbg;    // percentage used
+	public byte CriticalWarning;
+	public ushort CompositeTemperature;
+	public byte AvailableSpare;
+	public byte AvailableSpareThreshold;
+	public byte PercentageUsed;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 26)]
-	public byte[] dbh;  // reserved, bytes 6 to 31
+	public byte[] Reserved; // bytes 6 to 31
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbi;  // data units read
+	public byte[] DataUnitsRead;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbj;  // data units written
+	public byte[] DataUnitsWritten;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbk;  // host read commands
+	public byte[] HostReadCommands;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbl;  // host write commands
+	public byte[] HostWriteCommands;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbm;  // controller busy time
+	public byte[] ControllerBusyTime;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbn;  // power cycles
+	public byte[] PowerCycles;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbo;  // power-on hours
+	public byte[] PowerOnHours;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbp;  // unsafe shutdowns
+	public byte[] UnsafeShutdowns;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbq;  // media errors
+	public byte[] MediaErrors;
 	[MarshalAs(UnmanagedType.ByValArray, SizeConst = 16)]
-	public byte[] dbr;  // error log entries
-	public uint dbs;    // warning temperature time
-	public uint dbt;    // critical temperature time
-	public ushort dbu;  // temperature sensor 1
-	public ushort dbv;  // temperature sensor 2
-	public ushort dbw;  // temperature sensor 3
-	public ushort dbx;  // temperature sensor 4
-	public ushort dby;  // temperature sensor 5
-	public ushort dbz;  // temperature sensor 6
-	public ushort dca;  // temperature sensor 7
-	public ushort dcb;  // temperature sensor 8
+	public byte[] ErrorLogEntries;
+	public uint WarningTemperatureTime;
+	public uint CriticalTemperatureTime;
+	public ushort TemperatureSensor1;
+	public ushort TemperatureSensor2;
+	public ushort TemperatureSensor3;
+	public ushort TemperatureSensor4;
+	public ushort TemperatureSensor5;
+	public ushort TemperatureSensor6;
+	public ushort TemperatureSensor7;
+	public ushort TemperatureSensor8;
 }

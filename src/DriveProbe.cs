@@ -383,123 +383,123 @@ internal sealed partial class DriveProbe
 	/// </summary>
 	public static void PopulateDeviceGrid(DeviceInfo info, DataGridView grid)
 	{
-		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.dbc, StringResolver.dak(1905303296));
-		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.dbd, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.dbe, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.dbf, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.dbg, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.CriticalWarning, StringResolver.dak(1905303296));
+		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.CompositeTemperature, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.AvailableSpare, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.AvailableSpareThreshold, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.PercentageUsed, StringResolver.dak(1905303420));
 		ulong total;
 		// Each counter is a 16-byte field, read as two 64-bit halves in machine byte order, and
 		// the halves are added rather than combined. For example, bytes 0–7 holding 5 and bytes
 		// 8–15 holding 1 display 6. The sum wraps past UInt64.MaxValue unless overflow checking is
 		// on. Each array needs at least 16 bytes or BitConverter throws.
-		total = BitConverter.ToUInt64(info.dbi, 8) + BitConverter.ToUInt64(info.dbi, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsRead, 8) + BitConverter.ToUInt64(info.DataUnitsRead, 0);
 		grid.Rows.Add(StringResolver.dak(1905303212), StringResolver.dak(1905303253), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbj, 8) + BitConverter.ToUInt64(info.dbj, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsWritten, 8) + BitConverter.ToUInt64(info.DataUnitsWritten, 0);
 		grid.Rows.Add(StringResolver.dak(1905303290), StringResolver.dak(1905303267), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbk, 8) + BitConverter.ToUInt64(info.dbk, 0);
+		total = BitConverter.ToUInt64(info.HostReadCommands, 8) + BitConverter.ToUInt64(info.HostReadCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303064), StringResolver.dak(1905303041), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbl, 8) + BitConverter.ToUInt64(info.dbl, 0);
+		total = BitConverter.ToUInt64(info.HostWriteCommands, 8) + BitConverter.ToUInt64(info.HostWriteCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303082), StringResolver.dak(1905303123), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbm, 8) + BitConverter.ToUInt64(info.dbm, 0);
+		total = BitConverter.ToUInt64(info.ControllerBusyTime, 8) + BitConverter.ToUInt64(info.ControllerBusyTime, 0);
 		grid.Rows.Add(StringResolver.dak(1905303113), StringResolver.dak(1905303166), total, StringResolver.dak(1905301909));
-		total = BitConverter.ToUInt64(info.dbn, 8) + BitConverter.ToUInt64(info.dbn, 0);
+		total = BitConverter.ToUInt64(info.PowerCycles, 8) + BitConverter.ToUInt64(info.PowerCycles, 0);
 		grid.Rows.Add(StringResolver.dak(1905301912), StringResolver.dak(1905301889), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbo, 8) + BitConverter.ToUInt64(info.dbo, 0);
+		total = BitConverter.ToUInt64(info.PowerOnHours, 8) + BitConverter.ToUInt64(info.PowerOnHours, 0);
 		grid.Rows.Add(StringResolver.dak(1905301948), StringResolver.dak(1905301925), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbp, 8) + BitConverter.ToUInt64(info.dbp, 0);
+		total = BitConverter.ToUInt64(info.UnsafeShutdowns, 8) + BitConverter.ToUInt64(info.UnsafeShutdowns, 0);
 		grid.Rows.Add(StringResolver.dak(1905301982), StringResolver.dak(1905301959), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbq, 8) + BitConverter.ToUInt64(info.dbq, 0);
+		total = BitConverter.ToUInt64(info.MediaErrors, 8) + BitConverter.ToUInt64(info.MediaErrors, 0);
 		grid.Rows.Add(StringResolver.dak(1905302014), StringResolver.dak(1905301991), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbr, 8) + BitConverter.ToUInt64(info.dbr, 0);
+		total = BitConverter.ToUInt64(info.ErrorLogEntries, 8) + BitConverter.ToUInt64(info.ErrorLogEntries, 0);
 		grid.Rows.Add(StringResolver.dak(1905301778), StringResolver.dak(1905301787), total, StringResolver.dak(1905303078));
-		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.dbs, StringResolver.dak(1905301909));
-		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.dbt, StringResolver.dak(1905301909));
-		grid.Rows.Add(StringResolver.dak(1905301663), StringResolver.dak(1905301636), info.dbu, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301691), StringResolver.dak(1905301664), info.dbv, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301703), StringResolver.dak(1905301708), info.dbw, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301731), StringResolver.dak(1905301736), info.dbx, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301519), StringResolver.dak(1905301556), info.dby, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301547), StringResolver.dak(1905301584), info.dbz, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301623), StringResolver.dak(1905301628), info.dca, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905302419), StringResolver.dak(1905302424), info.dcb, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.WarningTemperatureTime, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.CriticalTemperatureTime, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301663), StringResolver.dak(1905301636), info.TemperatureSensor1, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301691), StringResolver.dak(1905301664), info.TemperatureSensor2, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301703), StringResolver.dak(1905301708), info.TemperatureSensor3, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301731), StringResolver.dak(1905301736), info.TemperatureSensor4, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301519), StringResolver.dak(1905301556), info.TemperatureSensor5, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301547), StringResolver.dak(1905301584), info.TemperatureSensor6, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301623), StringResolver.dak(1905301628), info.TemperatureSensor7, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905302419), StringResolver.dak(1905302424), info.TemperatureSensor8, StringResolver.dak(1905303381));
 	}
 	/// <summary>
 	/// Adds the same rows as PopulateDeviceGrid, so keep the two in step when rows change.
 	/// </summary>
 	public static void PopulateFullDeviceGrid(DeviceInfo info, DataGridView grid)
 	{
-		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.dbc, StringResolver.dak(1905303296));
-		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.dbd, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.dbe, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.dbf, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.dbg, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.CriticalWarning, StringResolver.dak(1905303296));
+		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.CompositeTemperature, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.AvailableSpare, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.AvailableSpareThreshold, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.PercentageUsed, StringResolver.dak(1905303420));
 		ulong total;
-		total = BitConverter.ToUInt64(info.dbi, 8) + BitConverter.ToUInt64(info.dbi, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsRead, 8) + BitConverter.ToUInt64(info.DataUnitsRead, 0);
 		grid.Rows.Add(StringResolver.dak(1905303212), StringResolver.dak(1905303253), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbj, 8) + BitConverter.ToUInt64(info.dbj, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsWritten, 8) + BitConverter.ToUInt64(info.DataUnitsWritten, 0);
 		grid.Rows.Add(StringResolver.dak(1905303290), StringResolver.dak(1905303267), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbk, 8) + BitConverter.ToUInt64(info.dbk, 0);
+		total = BitConverter.ToUInt64(info.HostReadCommands, 8) + BitConverter.ToUInt64(info.HostReadCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303064), StringResolver.dak(1905303041), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbl, 8) + BitConverter.ToUInt64(info.dbl, 0);
+		total = BitConverter.ToUInt64(info.HostWriteCommands, 8) + BitConverter.ToUInt64(info.HostWriteCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303082), StringResolver.dak(1905303123), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbm, 8) + BitConverter.ToUInt64(info.dbm, 0);
+		total = BitConverter.ToUInt64(info.ControllerBusyTime, 8) + BitConverter.ToUInt64(info.ControllerBusyTime, 0);
 		grid.Rows.Add(StringResolver.dak(1905303113), StringResolver.dak(1905303166), total, StringResolver.dak(1905301909));
-		total = BitConverter.ToUInt64(info.dbn, 8) + BitConverter.ToUInt64(info.dbn, 0);
+		total = BitConverter.ToUInt64(info.PowerCycles, 8) + BitConverter.ToUInt64(info.PowerCycles, 0);
 		grid.Rows.Add(StringResolver.dak(1905301912), StringResolver.dak(1905301889), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbo, 8) + BitConverter.ToUInt64(info.dbo, 0);
+		total = BitConverter.ToUInt64(info.PowerOnHours, 8) + BitConverter.ToUInt64(info.PowerOnHours, 0);
 		grid.Rows.Add(StringResolver.dak(1905301948), StringResolver.dak(1905301925), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbp, 8) + BitConverter.ToUInt64(info.dbp, 0);
+		total = BitConverter.ToUInt64(info.UnsafeShutdowns, 8) + BitConverter.ToUInt64(info.UnsafeShutdowns, 0);
 		grid.Rows.Add(StringResolver.dak(1905301982), StringResolver.dak(1905301959), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbq, 8) + BitConverter.ToUInt64(info.dbq, 0);
+		total = BitConverter.ToUInt64(info.MediaErrors, 8) + BitConverter.ToUInt64(info.MediaErrors, 0);
 		grid.Rows.Add(StringResolver.dak(1905302014), StringResolver.dak(1905301991), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbr, 8) + BitConverter.ToUInt64(info.dbr, 0);
+		total = BitConverter.ToUInt64(info.ErrorLogEntries, 8) + BitConverter.ToUInt64(info.ErrorLogEntries, 0);
 		grid.Rows.Add(StringResolver.dak(1905301778), StringResolver.dak(1905301787), total, StringResolver.dak(1905303078));
-		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.dbs, StringResolver.dak(1905301909));
-		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.dbt, StringResolver.dak(1905301909));
-		grid.Rows.Add(StringResolver.dak(1905301663), StringResolver.dak(1905301636), info.dbu, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301691), StringResolver.dak(1905301664), info.dbv, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301703), StringResolver.dak(1905301708), info.dbw, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301731), StringResolver.dak(1905301736), info.dbx, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301519), StringResolver.dak(1905301556), info.dby, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301547), StringResolver.dak(1905301584), info.dbz, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905301623), StringResolver.dak(1905301628), info.dca, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905302419), StringResolver.dak(1905302424), info.dcb, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.WarningTemperatureTime, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.CriticalTemperatureTime, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301663), StringResolver.dak(1905301636), info.TemperatureSensor1, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301691), StringResolver.dak(1905301664), info.TemperatureSensor2, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301703), StringResolver.dak(1905301708), info.TemperatureSensor3, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301731), StringResolver.dak(1905301736), info.TemperatureSensor4, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301519), StringResolver.dak(1905301556), info.TemperatureSensor5, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301547), StringResolver.dak(1905301584), info.TemperatureSensor6, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905301623), StringResolver.dak(1905301628), info.TemperatureSensor7, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905302419), StringResolver.dak(1905302424), info.TemperatureSensor8, StringResolver.dak(1905303381));
 	}
 
 	/// <summary>
-	/// Adds the same first rows as PopulateDeviceGrid, ending after dbt.
+	/// Adds the same first rows as PopulateDeviceGrid, ending after CriticalTemperatureTime.
 	/// </summary>
 	public static void PopulateCompactDeviceGrid(DeviceInfo info, DataGridView grid)
 	{
-		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.dbc, StringResolver.dak(1905303296));
-		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.dbd, StringResolver.dak(1905303381));
-		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.dbe, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.dbf, StringResolver.dak(1905303420));
-		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.dbg, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303520), StringResolver.dak(1905303529), info.CriticalWarning, StringResolver.dak(1905303296));
+		grid.Rows.Add(StringResolver.dak(1905303304), StringResolver.dak(1905303345), info.CompositeTemperature, StringResolver.dak(1905303381));
+		grid.Rows.Add(StringResolver.dak(1905303389), StringResolver.dak(1905303362), info.AvailableSpare, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303396), StringResolver.dak(1905303405), info.AvailableSpareThreshold, StringResolver.dak(1905303420));
+		grid.Rows.Add(StringResolver.dak(1905303181), StringResolver.dak(1905303218), info.PercentageUsed, StringResolver.dak(1905303420));
 		ulong total;
-		total = BitConverter.ToUInt64(info.dbi, 8) + BitConverter.ToUInt64(info.dbi, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsRead, 8) + BitConverter.ToUInt64(info.DataUnitsRead, 0);
 		grid.Rows.Add(StringResolver.dak(1905303212), StringResolver.dak(1905303253), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbj, 8) + BitConverter.ToUInt64(info.dbj, 0);
+		total = BitConverter.ToUInt64(info.DataUnitsWritten, 8) + BitConverter.ToUInt64(info.DataUnitsWritten, 0);
 		grid.Rows.Add(StringResolver.dak(1905303290), StringResolver.dak(1905303267), total, StringResolver.dak(1905303247));
-		total = BitConverter.ToUInt64(info.dbk, 8) + BitConverter.ToUInt64(info.dbk, 0);
+		total = BitConverter.ToUInt64(info.HostReadCommands, 8) + BitConverter.ToUInt64(info.HostReadCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303064), StringResolver.dak(1905303041), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbl, 8) + BitConverter.ToUInt64(info.dbl, 0);
+		total = BitConverter.ToUInt64(info.HostWriteCommands, 8) + BitConverter.ToUInt64(info.HostWriteCommands, 0);
 		grid.Rows.Add(StringResolver.dak(1905303082), StringResolver.dak(1905303123), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbm, 8) + BitConverter.ToUInt64(info.dbm, 0);
+		total = BitConverter.ToUInt64(info.ControllerBusyTime, 8) + BitConverter.ToUInt64(info.ControllerBusyTime, 0);
 		grid.Rows.Add(StringResolver.dak(1905303113), StringResolver.dak(1905303166), total, StringResolver.dak(1905301909));
-		total = BitConverter.ToUInt64(info.dbn, 8) + BitConverter.ToUInt64(info.dbn, 0);
+		total = BitConverter.ToUInt64(info.PowerCycles, 8) + BitConverter.ToUInt64(info.PowerCycles, 0);
 		grid.Rows.Add(StringResolver.dak(1905301912), StringResolver.dak(1905301889), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbo, 8) + BitConverter.ToUInt64(info.dbo, 0);
+		total = BitConverter.ToUInt64(info.PowerOnHours, 8) + BitConverter.ToUInt64(info.PowerOnHours, 0);
 		grid.Rows.Add(StringResolver.dak(1905301948), StringResolver.dak(1905301925), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbp, 8) + BitConverter.ToUInt64(info.dbp, 0);
+		total = BitConverter.ToUInt64(info.UnsafeShutdowns, 8) + BitConverter.ToUInt64(info.UnsafeShutdowns, 0);
 		grid.Rows.Add(StringResolver.dak(1905301982), StringResolver.dak(1905301959), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbq, 8) + BitConverter.ToUInt64(info.dbq, 0);
+		total = BitConverter.ToUInt64(info.MediaErrors, 8) + BitConverter.ToUInt64(info.MediaErrors, 0);
 		grid.Rows.Add(StringResolver.dak(1905302014), StringResolver.dak(1905301991), total, StringResolver.dak(1905303078));
-		total = BitConverter.ToUInt64(info.dbr, 8) + BitConverter.ToUInt64(info.dbr, 0);
+		total = BitConverter.ToUInt64(info.ErrorLogEntries, 8) + BitConverter.ToUInt64(info.ErrorLogEntries, 0);
 		grid.Rows.Add(StringResolver.dak(1905301778), StringResolver.dak(1905301787), total, StringResolver.dak(1905303078));
-		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.dbs, StringResolver.dak(1905301909));
-		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.dbt, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301810), StringResolver.dak(1905301819), info.WarningTemperatureTime, StringResolver.dak(1905301909));
+		grid.Rows.Add(StringResolver.dak(1905301824), StringResolver.dak(1905301833), info.CriticalTemperatureTime, StringResolver.dak(1905301909));
 	}
 
 	// 드라이브 유형 체크
