@@ -579,7 +579,7 @@ internal sealed partial class DriveProbe
 				}
 				else
 				{
-					if (DiskCommands.fcv(drive, partition, 1, 0, buffer, 4096) != 0)
+					if (DiskCommands.fcv(drive, partition, 1, 0, buffer, buffer.Length) != 0)
 					{
 						MessageBox.Show(StringResolver.dak(1905296665));
 						return;
@@ -866,7 +866,6 @@ internal sealed partial class DriveProbe
 			return false;
 		}
 		stream = response.GetResponseStream();
-		Int64 LengthInBytes = response.ContentLength;
 		string remoteName = System.IO.Path.GetFileName(request.RequestUri.AbsolutePath);
 
 		// GetFileName returns an empty string when the path ends in a slash, for example when
@@ -887,7 +886,7 @@ internal sealed partial class DriveProbe
 		// copied into data.
 		try
 		{
-			while ((bytesRead = stream.Read(chunk, 0, 1024)) > 0)
+			while ((bytesRead = stream.Read(chunk, 0, chunk.Length)) > 0)
 			{
 				memory.Write(chunk, 0, bytesRead);
 			}
