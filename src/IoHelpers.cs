@@ -168,20 +168,20 @@ internal sealed class IoHelpers
     //uint: 32 bit unsigned output value
     static public UInt32 ParseUnsigned(string str)
     {
-        UInt32 u32list;
+        UInt32 value;
         if (str == string.Empty)
         {   //if string is empty, return 0
-            u32list = 0;
+            value = 0;
         }
         else if ((str.Contains("0x") || (str.Contains("0X"))))
         {   //if this is a hex number, convert from hex
-            u32list = Convert.ToUInt32(str.Substring(2, str.Length - 2), 16);
+            value = Convert.ToUInt32(str.Substring(2, str.Length - 2), 16);
         }
         else
         {   //default, use dec number
-            u32list = Convert.ToUInt32(str);
+            value = Convert.ToUInt32(str);
         }
-        return u32list;
+        return value;
     }
     #endregion
 
